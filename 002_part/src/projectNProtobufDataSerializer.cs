@@ -2964,15 +2964,15 @@ public sealed class projectNProtobufDataSerializer : global::ProtoBuf.Meta.TypeM
 	/// </summary>
 	private static void Write(global::projectNProtobuf.ApplyPaymentParam.EPaymentType obj, global::ProtoBuf.ProtoWriter writer) {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		// TEST is 0, MARKET is 1, CARRIER is 2 and ETC is 3. The Read below must use the same
-		// table.
-		if(obj == global::projectNProtobuf.ApplyPaymentParam.EPaymentType.TEST) {
+		// None is 0, GoogleInApp is 1, IosInApp is 2 and OnestoreInApp is 3. The Read below
+		// must use the same table.
+		if(obj == global::projectNProtobuf.ApplyPaymentParam.EPaymentType.None) {
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-		} else if(obj == global::projectNProtobuf.ApplyPaymentParam.EPaymentType.MARKET) {
+		} else if(obj == global::projectNProtobuf.ApplyPaymentParam.EPaymentType.GoogleInApp) {
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-		} else if(obj == global::projectNProtobuf.ApplyPaymentParam.EPaymentType.CARRIER) {
+		} else if(obj == global::projectNProtobuf.ApplyPaymentParam.EPaymentType.IosInApp) {
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-		} else if(obj == global::projectNProtobuf.ApplyPaymentParam.EPaymentType.ETC) {
+		} else if(obj == global::projectNProtobuf.ApplyPaymentParam.EPaymentType.OnestoreInApp) {
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 		} else {
 			// Reached for any value outside the four members above, including numbers cast into
@@ -2991,16 +2991,16 @@ public sealed class projectNProtobufDataSerializer : global::ProtoBuf.Meta.TypeM
 		int value = reader.ReadInt32();
 		switch(value) {
 		case 0:
-			result = global::projectNProtobuf.ApplyPaymentParam.EPaymentType.TEST;
+			result = global::projectNProtobuf.ApplyPaymentParam.EPaymentType.None;
 			break;
 		case 1:
-			result = global::projectNProtobuf.ApplyPaymentParam.EPaymentType.MARKET;
+			result = global::projectNProtobuf.ApplyPaymentParam.EPaymentType.GoogleInApp;
 			break;
 		case 2:
-			result = global::projectNProtobuf.ApplyPaymentParam.EPaymentType.CARRIER;
+			result = global::projectNProtobuf.ApplyPaymentParam.EPaymentType.IosInApp;
 			break;
 		case 3:
-			result = global::projectNProtobuf.ApplyPaymentParam.EPaymentType.ETC;
+			result = global::projectNProtobuf.ApplyPaymentParam.EPaymentType.OnestoreInApp;
 			break;
 		default:
 			// Any other number, such as 4 or −1, throws here rather than yielding an unnamed enum

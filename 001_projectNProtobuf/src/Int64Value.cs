@@ -1,0 +1,15 @@
+using ProtoBuf;
+
+namespace projectNProtobuf {
+  [ProtoContract]
+  public class Int64Value : IExtensible {
+    private IExtension __pbn__extensionData;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [ProtoMember(1, IsRequired = true, Name = @"Value")]
+    public long Value { get; set; }
+    [ProtoMember(1000, Name = @"Response")]
+    public Response Response { get; set; }
+  }
+}

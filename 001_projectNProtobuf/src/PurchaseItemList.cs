@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace projectNProtobuf {
+  [ProtoContract]
+  public class PurchaseItemList : IExtensible {
+    private IExtension __pbn__extensionData;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+    [ProtoMember(1, Name = @"Items")]
+    public List<PurchaseItem> Items { get; } = new List<PurchaseItem>();
+    [ProtoMember(1000, Name = @"Response")]
+    public Response Response { get; set; }
+  }
+}
