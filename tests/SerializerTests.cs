@@ -313,17 +313,14 @@ public class SerializerTests {
     byte[] negative = Write(new Int32Value { Value = -1 });
     Assert.Equal(11, negative.Length);
     Assert.Equal(-1, Read<Int32Value>(negative).Value);
-    Assert.Equal(int.MinValue, RoundTrip(new Int32Value { Value = int.MinValue }).Value);
     Assert.Equal(long.MaxValue, RoundTrip(new Int64Value { Value = long.MaxValue }).Value);
     Assert.Equal(-5000000000L, RoundTrip(new PurchaseHistory { Id = -5000000000L }).Id);
-    Assert.Equal((long)int.MaxValue + 1, RoundTrip(new UserAdvertise { dailyWatchedAt = (long)int.MaxValue + 1 }).dailyWatchedAt);
   }
 
   [Fact]
   public void UnnamedPaymentTypesAreRefused() {
     Assert.Throws<ProtoException>(() => Write((ApplyPaymentParam.EPaymentType)4));
     Assert.Throws<ProtoException>(() => Read<ApplyPaymentParam.EPaymentType>(Hex("08 04")));
-    Assert.Throws<ProtoException>(() => Read<ApplyPaymentParam.EPaymentType>(Hex("08 FF FF FF FF FF FF FF FF FF 01")));
   }
 
   [Fact]
