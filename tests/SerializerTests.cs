@@ -47,6 +47,19 @@ public class SerializerTests {
     return user;
   }
 
+  static UserLogin SampleLogin() {
+    return new UserLogin { googleId = "g", googleToken = "gt", facebookId = "f", facebookToken = "ft", appleAdvertiseId = "aa",
+      appleId = "a", googleAdvertiseId = "ga", Name = "n", Response = Ok("login") };
+  }
+
+  static UserPlayer SamplePlayer() {
+    return new UserPlayer { Gold = 10, Characters = Ints(2, 3), selectedCharacter = 2, highScore = 99 };
+  }
+
+  static GameResult SampleGameResult() {
+    return new GameResult { Score = 1, Gold = 2, selectedCharacter = 3, startAt = 4, endAt = 5, transcationId = "tx", currentStage = 6 };
+  }
+
   static FishData SampleFish() {
     return new FishData { Id = 3, jumpForce = Vec(1.5f, -2f), startOxygen = 0.5f, maxPower = 10f, incPower = 0.25f, skillType = 2,
       oxygenChargeAmount = 4f, startDashTime = 0.75f, doubleJumpPower = Vec(3f, 4f), dashPower = Vec(5f, 6f),
@@ -87,12 +100,10 @@ public class SerializerTests {
     return new object[] {
       new Result { Response = Ok("done") }, new Int32Value { Value = -3 }, new Int64Value { Value = long.MinValue },
       new StringValue { Value = "s" }, new BoolValue { Value = true }, Ints(1, 2, 300), strings, users,
-      new UserLogin { googleId = "g", googleToken = "gt", facebookId = "f", facebookToken = "ft", appleAdvertiseId = "aa",
-        appleId = "a", googleAdvertiseId = "ga", Name = "n", Response = Ok("login") },
-      new UserPlayer { Gold = 10, Characters = Ints(2, 3), selectedCharacter = 2, highScore = 99 },
+      SampleLogin(), SamplePlayer(),
       new UserAdvertise { isBoughtBanner = true, normalWatchedAt = 1L << 40, rareWatchCount = 4, isRareWatched = true, dailyWatchedAt = 9 },
       new UserGame { Gold = 5, isContinue = true }, fishes, new BuyResult { randomCharacter = 6, Gold = 40 }, ranks,
-      new GameResult { Score = 1, Gold = 2, selectedCharacter = 3, startAt = 4, endAt = 5, transcationId = "tx", currentStage = 6 },
+      SampleGameResult(),
       coupons, items, histories, new PayloadResult { itemId = "i", Payload = "p" },
       new ApplyPaymentParam { purchaseData = "d", Signature = "s", paymentType = 2, isTest = true },
       ApplyPaymentParam.EPaymentType.GoogleInApp
@@ -136,12 +147,11 @@ public class SerializerTests {
     Assert.Equal(("nick", "1.2.0", "user"), (user.nickName, user.lastVersion, user.Response.Message));
     Assert.Equal(new[] { "com.a", "com.b" }, user.btPkgs);
 
-    UserLogin login = RoundTrip(new UserLogin { googleId = "g", googleToken = "gt", facebookId = "f", facebookToken = "ft",
-      appleAdvertiseId = "aa", appleId = "a", googleAdvertiseId = "ga", Name = "n" });
+    UserLogin login = RoundTrip(SampleLogin());
     Assert.Equal(new[] { "g", "gt", "f", "ft", "aa", "a", "ga", "n" }, new[] { login.googleId, login.googleToken, login.facebookId,
       login.facebookToken, login.appleAdvertiseId, login.appleId, login.googleAdvertiseId, login.Name });
 
-    UserPlayer player = RoundTrip(new UserPlayer { Gold = 10, Characters = Ints(2, 3), selectedCharacter = 2, highScore = 99 });
+    UserPlayer player = RoundTrip(SamplePlayer());
     Assert.Equal((10, 2, 99), (player.Gold, player.selectedCharacter, player.highScore));
     Assert.Equal(new[] { 2, 3 }, player.Characters.Values);
 
@@ -172,8 +182,7 @@ public class SerializerTests {
     Assert.Equal((2, 12, "fish"), (fish.skillType, fish.Sprite, fish.Response.Message));
     Assert.Null(readFishes.fishDataLists[1].jumpForce);
 
-    GameResult result = RoundTrip(new GameResult { Score = 1, Gold = 2, selectedCharacter = 3, startAt = 4, endAt = 5,
-      transcationId = "tx", currentStage = 6 });
+    GameResult result = RoundTrip(SampleGameResult());
     Assert.Equal((1, 2, 3, 4L, 5L, "tx", 6), (result.Score, result.Gold, result.selectedCharacter, result.startAt, result.endAt,
       result.transcationId, result.currentStage));
 
