@@ -346,7 +346,8 @@ public sealed class projectNProtobufDataSerializer : global::ProtoBuf.Meta.TypeM
 		if(global::System.Object.ReferenceEquals(obj.GetType(), typeof(global::projectNProtobuf.BoolValue)) == false) {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::projectNProtobuf.BoolValue), obj.GetType());
 		}
-		// Read back with ReadBoolean, which takes any nonzero varint as true.
+		// Read back with ReadBoolean, which takes 0 and 1 and throws a ProtoException for any other
+		// varint.
 		bool value = obj.Value;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
@@ -3114,8 +3115,7 @@ public sealed class projectNProtobufDataSerializer : global::ProtoBuf.Meta.TypeM
 		case 28:
 			Write((global::projectNProtobuf.ApplyPaymentParam)value, writer);
 			return;
-		// Key 29 is the enum. The value arrives boxed, and the cast unboxes it, which requires the
-		// exact enum type.
+		// Key 29 is the enum. The value arrives boxed, and the cast unboxes it.
 		case 29:
 			Write((global::projectNProtobuf.ApplyPaymentParam.EPaymentType)value, writer);
 			return;
