@@ -413,7 +413,7 @@ public sealed class projectNProtobufDataSerializer : global::ProtoBuf.Meta.TypeM
 		if(values != null) {
 			// Every element repeats the one-byte tag. This form costs one byte per element more
 			// than the packed form that Read also accepts.
-			for(int i = 0;i < (values.Length);i++) {
+			for(int i = 0;i < values.Length;i++) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(values[i], writer);
 			}
