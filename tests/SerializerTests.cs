@@ -40,7 +40,7 @@ public class SerializerTests {
     return new Vector2 { X = x, Y = y };
   }
 
-  // One filled instance per message type, shared by the job tests and the runtime-model test.
+  // One filled instance per message type, shared by the round-trip tests and the runtime-model test.
   static User SampleUser() {
     var user = new User { Id = 7, nickName = "nick", lastVersion = "1.2.0", Response = Ok("user") };
     user.btPkgs.AddRange(new[] { "com.a", "com.b" });
